@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Data.OracleClient;
-using RallaTor.Utils;
+using QueryParams = RallaTor.Utils.QueryParams;
 
 namespace RallaTor.DAL.Oracle.General
 {

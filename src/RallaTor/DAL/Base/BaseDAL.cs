@@ -1,0 +1,48 @@
+using System.Collections;
+using System.Windows.Forms;
+using RallaTor.Dao.Utils;
+using RallaTor.Exceptions;
+using RallaTor.Utils.QueryParams;
+
+namespace RallaTor.DAL.Base
+{
+    /// <summary>
+    /// Base de los modulos: guarda sus consultas con nombre y las arma.
+    /// </summary>
+    public class BaseDAL : UserControl, IDAL
+    {
+        private static readonly string[] tags = new string[] {
+            PredefinedTags.ToolbarTag,
+            PredefinedTags.AllToolbarsTag,
+            PredefinedTags.DetailRelationTag,
+            PredefinedTags.RepToolbarTag,
+            PredefinedTags.OrderByToolbarTag };
+
+        private Hashtable queryMap = new Hashtable();
+
+        public event OnLoadQueriesEventHandler OnLoadQueries;
+
+        /// <summary>
+        /// Consultas del modulo: nombre -> SQL.
+        /// </summary>
+        protected Hashtable QueryMap
+        {
+            get { return queryMap; }
+        }
+
+        public string GetQuery(string name, IDictionary values)
+        {
+            string query = (string)queryMap[name];
+            if (query == null)
+            {
+                throw new DALException("No existe la consulta " + name);
+            }
+            query = QueryUtils.ReplaceValues(query, values);
+            foreach (string tag in tags)
+            {
+                query = query.Replace(tag, "");
+            }
+            return query;
+        }
+    }
+}
