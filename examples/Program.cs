@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using RallaTor.DAL;
+using RallaTor.Exceptions;
 
 namespace RallaTor.DAL.Example
 {
@@ -34,7 +35,15 @@ namespace RallaTor.DAL.Example
                 }
                 values[args[i].Substring(0, equals)] = args[i].Substring(equals + 1);
             }
-            Console.WriteLine(module.GetQuery(args[1], values));
+            try
+            {
+                Console.WriteLine(module.GetQuery(args[1], values));
+            }
+            catch (DALException error)
+            {
+                Console.WriteLine(error.Message);
+                return 1;
+            }
             return 0;
         }
     }

@@ -10,6 +10,7 @@ namespace RallaTor.DAL.Tests
         [InlineData("RallaTor.DAL.Oracle.Idioma.Idioma")]
         [InlineData("RallaTor.DAL.Oracle.Idioma.Idiomas")]
         [InlineData("RallaTor.DAL.Oracle.Reports.Reports")]
+        [InlineData("RallaTor.DAL.Oracle.PDV.PDV")]
         public void CreaCadaModuloPorSuNombre(string typeName)
         {
             IDAL module = ClassFactory.CreateModule(typeName);

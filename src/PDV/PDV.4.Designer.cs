@@ -471,5 +471,45 @@ namespace RallaTor.DAL.Oracle.PDV
             this.ResumeLayout(false);
 
         }
+
+        private void PDV_OnLoadQueries()
+        {
+            // PDV no tiene consultas con nombre
+        }
+
+        private void PDV_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void adpDocumentos_RowUpdated(object sender, System.Data.OracleClient.OracleRowUpdatedEventArgs e)
+        {
+            VerificarFilaGuardada(e, "WMS_DOCUMENTOS", "DOCUMENTO");
+        }
+
+        private void adpArqueos_RowUpdated(object sender, System.Data.OracleClient.OracleRowUpdatedEventArgs e)
+        {
+            VerificarFilaGuardada(e, "WMS_ARQUEOS", "ARQUEO");
+        }
+
+        private void adpFacturasAProcesar_RowUpdated(object sender, System.Data.OracleClient.OracleRowUpdatedEventArgs e)
+        {
+            VerificarFilaGuardada(e, "facturas a procesar", "FACTURA");
+        }
+
+        /// <summary>
+        /// Si no se pudo guardar la fila, lanza DALException con la tabla, la llave y el error del proveedor.
+        /// </summary>
+        private static void VerificarFilaGuardada(System.Data.OracleClient.OracleRowUpdatedEventArgs e, string tabla, string llave)
+        {
+            if (e.Status == UpdateStatus.ErrorsOccurred)
+            {
+                DataRowVersion version = e.Row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                StringBuilder mensaje = new StringBuilder();
+                mensaje.Append("No se pudo guardar en ").Append(tabla);
+                mensaje.Append(" la fila ").Append(llave).Append(" = ").Append(e.Row[llave, version]);
+                throw new DALException(mensaje.ToString(), e.Errors);
+            }
+        }
     }
 }

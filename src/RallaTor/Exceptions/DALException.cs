@@ -11,5 +11,10 @@ namespace RallaTor.Exceptions
             : base(message)
         {
         }
+
+        public DALException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
     }
 }
