@@ -60,6 +60,7 @@ namespace RallaTor.DAL.Oracle.Reports
 		{
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
+			OnLoadQueries += new OnLoadQueriesEventHandler(LoadQueries);
 			LoadQueries();
 		}
 

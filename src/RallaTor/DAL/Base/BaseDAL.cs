@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Data;
 using System.Windows.Forms;
 using RallaTor.Dao.Utils;
 using RallaTor.Exceptions;
@@ -9,7 +10,7 @@ namespace RallaTor.DAL.Base
     /// <summary>
     /// Base de los modulos: guarda sus consultas con nombre y las arma.
     /// </summary>
-    public class BaseDAL : UserControl, IDAL
+    public abstract class BaseDAL : UserControl, IDAL
     {
         private static readonly string[] tags = new string[] {
             PredefinedTags.ToolbarTag,
@@ -44,5 +45,22 @@ namespace RallaTor.DAL.Base
             }
             return query;
         }
+
+        public void ReloadQueries()
+        {
+            queryMap.Clear();
+            if (OnLoadQueries != null)
+            {
+                OnLoadQueries();
+            }
+        }
+
+        public abstract string ConnectionString { get; set; }
+
+        public abstract object ExecuteScalar(string name, IDictionary values);
+
+        public abstract int ExecuteNonQuery(string name, IDictionary values);
+
+        public abstract void Fill(DataSet ds, string tableName, IDictionary values);
     }
 }
