@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RallaTor.DAL;
 using Xunit;
 
@@ -5,12 +6,21 @@ namespace RallaTor.DAL.Tests
 {
     public class ClassFactoryTests
     {
+        public static IEnumerable<object[]> Modules
+        {
+            get
+            {
+                return new object[][] {
+                    new object[] { "RallaTor.DAL.Oracle.General.General" },
+                    new object[] { "RallaTor.DAL.Oracle.Idioma.Idioma" },
+                    new object[] { "RallaTor.DAL.Oracle.Idioma.Idiomas" },
+                    new object[] { "RallaTor.DAL.Oracle.Reports.Reports" },
+                    new object[] { "RallaTor.DAL.Oracle.PDV.PDV" } };
+            }
+        }
+
         [Theory]
-        [InlineData("RallaTor.DAL.Oracle.General.General")]
-        [InlineData("RallaTor.DAL.Oracle.Idioma.Idioma")]
-        [InlineData("RallaTor.DAL.Oracle.Idioma.Idiomas")]
-        [InlineData("RallaTor.DAL.Oracle.Reports.Reports")]
-        [InlineData("RallaTor.DAL.Oracle.PDV.PDV")]
+        [MemberData("Modules")]
         public void CreaCadaModuloPorSuNombre(string typeName)
         {
             IDAL module = ClassFactory.CreateModule(typeName);

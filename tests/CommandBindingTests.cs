@@ -10,11 +10,7 @@ namespace RallaTor.DAL.Tests
     public class CommandBindingTests
     {
         [Theory]
-        [InlineData("RallaTor.DAL.Oracle.General.General")]
-        [InlineData("RallaTor.DAL.Oracle.Idioma.Idioma")]
-        [InlineData("RallaTor.DAL.Oracle.Idioma.Idiomas")]
-        [InlineData("RallaTor.DAL.Oracle.Reports.Reports")]
-        [InlineData("RallaTor.DAL.Oracle.PDV.PDV")]
+        [MemberData("Modules", MemberType = typeof(ClassFactoryTests))]
         public void CadaComandoEnlazaJustoSusParametros(string typeName)
         {
             IDAL module = ClassFactory.CreateModule(typeName);

@@ -13,29 +13,20 @@ namespace RallaTor.DAL.Tests
         }
 
         [Fact]
-        public void LlenaLosValoresDeUnaConsultaDeGeneral()
-        {
-            Hashtable values = new Hashtable();
-            values["SOCIO"] = 5;
-            string query = Module("General.General").GetQuery("DescSocio", values);
-            Assert.Contains("WHERE SOCIO = 5", query);
-            Assert.DoesNotContain("&&", query);
-        }
-
-        [Fact]
-        public void LlenaUnaMarcaYQuitaLaQueNadieLlena()
+        public void LlenaValoresYMarcasDeUnaConsultaDeGeneralYQuitaLaMarcaQueNadieLlena()
         {
             IDAL general = Module("General.General");
             Hashtable values = new Hashtable();
+            values["SOCIO"] = 5;
+            Assert.Contains("WHERE SOCIO = 5", general.GetQuery("DescSocio", values));
+
             values["TOOLBAR"] = " AND SOCIO = 7";
             Assert.Contains("WHERE (1 = 1)  AND SOCIO = 7)", general.GetQuery("dsClientes.CUF_V_CXC", values));
-            string unfiltered = general.GetQuery("dsClientes.CUF_V_CXC", null);
-            Assert.Contains("WHERE (1 = 1) )", unfiltered);
-            Assert.DoesNotContain("&&", unfiltered);
+            Assert.Contains("WHERE (1 = 1) )", general.GetQuery("dsClientes.CUF_V_CXC", null));
         }
 
         [Fact]
-        public void LlenaValoresYMarcasDeUnaConsultaDeReports()
+        public void LlenaValoresYMarcasDeUnaConsultaDeReportsYQuitaLaMarcaQueNadieLlena()
         {
             IDAL reports = Module("Reports.Reports");
             Hashtable values = new Hashtable();

@@ -20,28 +20,25 @@ namespace RallaTor.DAL.Oracle
 
         public override object ExecuteScalar(string name, IDictionary values)
         {
-            using (OracleCommand command = new OracleCommand(GetQuery(name, values), cnn))
-            {
-                cnn.Open();
-                try
-                {
-                    return command.ExecuteScalar();
-                }
-                finally
-                {
-                    cnn.Close();
-                }
-            }
+            return Execute(name, values, true);
         }
 
         public override int ExecuteNonQuery(string name, IDictionary values)
+        {
+            return (int)Execute(name, values, false);
+        }
+
+        /// <summary>
+        /// Ejecuta la consulta con nombre sobre cnn, abriendola y cerrandola de nuevo.
+        /// </summary>
+        private object Execute(string name, IDictionary values, bool scalar)
         {
             using (OracleCommand command = new OracleCommand(GetQuery(name, values), cnn))
             {
                 cnn.Open();
                 try
                 {
-                    return command.ExecuteNonQuery();
+                    return scalar ? command.ExecuteScalar() : command.ExecuteNonQuery();
                 }
                 finally
                 {
