@@ -77,7 +77,6 @@ typedef struct handle {
     /* statement */
     char *sql;
     sqlite3_stmt *stmt;
-    char *prepare_error;
     ub2 statement_type;
     int has_row;
     int done;
@@ -171,8 +170,6 @@ static void release_statement(handle *s)
     s->stmt = NULL;
     free(s->sql);
     s->sql = NULL;
-    free(s->prepare_error);
-    s->prepare_error = NULL;
     free(s->columns);
     s->columns = NULL;
     s->column_count = 0;
@@ -692,8 +689,6 @@ sb4 OCIStmtExecute(void *svchp, void *stmtp, void *errhp, ub4 iters, ub4 rowoff,
         return fail(errhp, 6550, "PL/SQL blocks are not run by this database");
     }
     if (s->stmt == NULL) {
-        free(s->columns);
-        s->columns = NULL;
         if (sqlite3_prepare_v2(db, s->sql, -1, &s->stmt, NULL) != SQLITE_OK || s->stmt == NULL) {
             return fail_sqlite(errhp, db, sqlite3_errcode(db));
         }
