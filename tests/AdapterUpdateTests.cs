@@ -94,6 +94,27 @@ namespace RallaTor.DAL.Tests
         }
 
         [Fact]
+        public void GuardaYLeeUnSocioDePDV()
+        {
+            BaseDeDatos db = new BaseDeDatos();
+            OracleDataAdapter adpSocios = BaseDeDatos.Adaptador(db.Modulo("RallaTor.DAL.Oracle.PDV.PDV"), "adpSocios");
+            string select = adpSocios.SelectCommand.CommandText;
+            db.Ejecutar("CREATE TABLE WMS_SOCIOS (" + select.Substring(7, select.IndexOf(" FROM ") - 7) + ", ESTADO, CIUDAD, CALLE, BLOCK)");
+            DataSet ds = new DataSet();
+            adpSocios.Fill(ds);
+            DataRow socio = ds.Tables["WMS_SOCIOS"].NewRow();
+            socio["SOCIO"] = 5;
+            socio["NOMBRE"] = "Ana Lopez";
+            ds.Tables["WMS_SOCIOS"].Rows.Add(socio);
+
+            adpSocios.Update(ds);
+
+            DataSet saved = new DataSet();
+            adpSocios.Fill(saved);
+            Assert.Equal("Ana Lopez", saved.Tables["WMS_SOCIOS"].Rows[0]["NOMBRE"]);
+        }
+
+        [Fact]
         public void GuardaYLeeUnReporteExterno()
         {
             BaseDeDatos db = new BaseDeDatos(

@@ -11,9 +11,10 @@ namespace RallaTor.DAL.Tests
     {
         [Theory]
         [MemberData("Modules", MemberType = typeof(ClassFactoryTests))]
-        public void CadaComandoEnlazaJustoSusParametros(string typeName)
+        public void CadaComandoEnlazaJustoSusParametrosSobreLaConexionDelModulo(string typeName)
         {
             IDAL module = ClassFactory.CreateModule(typeName);
+            module.ConnectionString = "Data Source=rallator";
             int checkedCommands = 0;
             foreach (FieldInfo field in module.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
@@ -35,6 +36,7 @@ namespace RallaTor.DAL.Tests
                     }
                     parameters.Sort();
                     Assert.Equal(field.Name + ": " + string.Join(",", parameters.ToArray()), field.Name + ": " + string.Join(",", Binds(command.CommandText)));
+                    Assert.Equal(field.Name + ": " + module.ConnectionString, field.Name + ": " + command.Connection.ConnectionString);
                     checkedCommands++;
                 }
             }

@@ -27,6 +27,22 @@ namespace RallaTor.DAL.Tests
         }
 
         [Fact]
+        public void ReconoceAlUsuarioPorSuClaveSinQueLaClaveCambieLaConsulta()
+        {
+            BaseDeDatos db = new BaseDeDatos(
+                "CREATE TABLE WMS_USUARIOS (USUARIO VARCHAR2(30), PASSWORD VARCHAR2(30))",
+                "INSERT INTO WMS_USUARIOS VALUES ('ANA', 'o''neil')",
+                "INSERT INTO WMS_USUARIOS VALUES ('LUIS', 'secreta')");
+            IDAL general = db.Modulo("RallaTor.DAL.Oracle.General.General");
+            Hashtable values = new Hashtable();
+
+            values["PASSWORD"] = "o'neil";
+            Assert.Equal("ANA", general.ExecuteScalar("seguridad", values));
+            values["PASSWORD"] = "x' OR '1'='1";
+            Assert.Null(general.ExecuteScalar("seguridad", values));
+        }
+
+        [Fact]
         public void LlenaSoloLosCodigosDelDominioDado()
         {
             BaseDeDatos db = new BaseDeDatos(
@@ -65,6 +81,24 @@ namespace RallaTor.DAL.Tests
             DataRow row = ds.Tables["WMS_V_DATOS_TIENDA"].Rows[0];
             Assert.Equal(7m, row["TIENDA"]);
             Assert.Equal("Central", row["NOMBRE"]);
+        }
+
+        [Fact]
+        public void LlenaLosDocumentosDelPuntoDeVentaDeReports()
+        {
+            BaseDeDatos db = new BaseDeDatos(
+                "CREATE TABLE WMS_V_WMSDOCTOS (CODIGO VARCHAR2(20), ICONO VARCHAR2(20), NOMBRE VARCHAR2(100), DESCRIPCION VARCHAR2(500), MENU NUMBER, NO_COPIAS NUMBER, FORMATO NUMBER, TIPO VARCHAR2(100), IMPRESORA VARCHAR2(100), PREIMPRESION VARCHAR2(100))",
+                "CREATE TABLE WMS_V_POSDOCTOS AS SELECT * FROM WMS_V_WMSDOCTOS",
+                "INSERT INTO WMS_V_WMSDOCTOS (CODIGO, NOMBRE) VALUES ('OC', 'Orden de compra')",
+                "INSERT INTO WMS_V_POSDOCTOS (CODIGO, NOMBRE) VALUES ('FAC', 'Factura')");
+            OracleDataAdapter adpPosDoctos = BaseDeDatos.Adaptador(db.Modulo("RallaTor.DAL.Oracle.Reports.Reports"), "adpPosDoctos");
+            DataSet ds = new DataSet();
+
+            adpPosDoctos.Fill(ds);
+
+            DataTable doctos = ds.Tables["WMS_V_POSDOCTOS"];
+            Assert.Equal(1, doctos.Rows.Count);
+            Assert.Equal("FAC", doctos.Rows[0]["CODIGO"]);
         }
 
         [Fact]

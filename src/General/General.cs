@@ -219,7 +219,7 @@ namespace RallaTor.DAL.Oracle.General
             //
             // cnn
             //
-            this.cnn.ConnectionString = "user id=app_user;data source=db-host.example;password=<password>";
+            this.cnn.ConnectionString = "user id=app_user;data source=db-host.example";
             //
             // cmdSelectZonas
             //
@@ -767,6 +767,7 @@ namespace RallaTor.DAL.Oracle.General
             // oracleInsertCommand8
             //
             this.oracleInsertCommand8.CommandText = "INSERT INTO RET_V_CLIENTES(SOCIO, SOCIO_ALTERNO, NOMBRE, NOMBRE_COMERCIAL, NIT) VALUES (:SOCIO, :SOCIO_ALTERNO, :NOMBRE, :NOMBRE_COMERCIAL, :NIT)";
+            this.oracleInsertCommand8.Connection = this.cnn;
             this.oracleInsertCommand8.Parameters.AddRange(new OracleParameter[] {
                 new OracleParameter(":SOCIO", OracleType.Number, 0, ParameterDirection.Input, false, 10, 0, "SOCIO", DataRowVersion.Current, null),
                 new OracleParameter(":SOCIO_ALTERNO", OracleType.VarChar, 20, "SOCIO_ALTERNO"),
@@ -1317,7 +1318,7 @@ namespace RallaTor.DAL.Oracle.General
             //
             // cnn1
             //
-            this.cnn1.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=app_user;Password=<password>";
+            this.cnn1.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=app_user";
             //
             // General
             //
@@ -1349,11 +1350,11 @@ namespace RallaTor.DAL.Oracle.General
             QueryMap.Add("internal_sequence", "SELECT cc_next_value FROM cg_code_controls WHERE cc_domain = upper(&&CODIGO&&) FOR UPDATE OF cc_next_value");
             QueryMap.Add("upd_internal_sequence", "UPDATE cg_code_controls SET cc_next_value = cc_next_value + nvl(cc_increment,1) WHERE cc_domain = upper(&&CODIGO&&)");
             QueryMap.Add("SECUENCIA", "\r\n\t\t\t   SELECT &&SECUENCIA&&.NEXTVAL FROM dual");
-            QueryMap.Add("seguridad", "SELECT usuario FROM WMS_USUARIOS WHERE PASSWORD = '&&PASSWORD&&'");
+            QueryMap.Add("seguridad", "SELECT usuario FROM WMS_USUARIOS WHERE PASSWORD = :PASSWORD");
             QueryMap.Add("fecha", "SELECT TRUNC(SYSDATE) FROM DUAL");
             QueryMap.Add("DatosUsuario", "\r\n                select a.socio,  b.nombres || ' ' || b.apellidos nombre\r\n                from wms_socios a, wms_usuarios b\r\n                where a.usuario = b.usuario\r\n                and a.usuario = '&&USUARIO&&'");
-            QueryMap.Add("USERINMODULE", "\r\n\t\t\t\tSELECT CG_F_ACCESS('&&USUARIO&&','&&MODULO&&') FROM DUAL ");
-            QueryMap.Add("USERINMODULEBYPWD", "\r\n\t\t\t\tSELECT CG_F_ACCESS((SELECT MIN(USUARIO) FROM WMS_USUARIOS WHERE PASSWORD = '&&PASSWORD&&'),'&&MODULO&&') FROM DUAL ");
+            QueryMap.Add("USERINMODULE", "\r\n\t\t\t\tSELECT CG_F_ACCESS(:USUARIO, :MODULO) FROM DUAL ");
+            QueryMap.Add("USERINMODULEBYPWD", "\r\n\t\t\t\tSELECT CG_F_ACCESS((SELECT MIN(USUARIO) FROM WMS_USUARIOS WHERE PASSWORD = :PASSWORD), :MODULO) FROM DUAL ");
             QueryMap.Add("MODULEEXISTS", "\r\n\t\t\t\tSELECT COUNT(1) FROM CG_MODULES WHERE MODULE = '&&MODULO&&' ");
             QueryMap.Add("HELPDATA", "\r\n\t\t\t\tSELECT HELP_FILENAME, HELP_KEYWORD FROM CG_MODULES WHERE MODULE = '&&MODULO&&' ");
             QueryMap.Add("GetMainModules", "\r\n\t\t\t\tSELECT a.MODULE\r\n\t\t\t\tFROM   cg_modules a, cg_module_roles b, cg_user_roles c\r\n\t\t\t\tWHERE  a.owner = '&&SOLUTIONMODULE&&'\r\n\t\t\t\tAND    a.MODULE = b.MODULE\r\n\t\t\t\tAND    b.ROLE = c.ROLE\r\n\t\t\t\tAND    c.user_id = '&&USUARIO&&' ");
@@ -1374,10 +1375,10 @@ namespace RallaTor.DAL.Oracle.General
             query += QueryParams.PredefinedTags.AllToolbarsTag;
             QueryMap.Add("Seguridad.Tiendas", query);
 
-            query = " SELECT U.CLASIFICACION_PORTAL, U.SOCIO, cg_f_access(U.USUARIO,&&MODULE&&) PRIVILEGIO ";
+            query = " SELECT U.CLASIFICACION_PORTAL, U.SOCIO, cg_f_access(U.USUARIO, :MODULE) PRIVILEGIO ";
             query += "  FROM WMS_USUARIOS U ";
-            query += " WHERE U.USUARIO = &&USUARIO&& ";
-            query += "\t  AND U.PASSWORD = &&PASSWORD&& ";
+            query += " WHERE U.USUARIO = :USUARIO ";
+            query += "\t  AND U.PASSWORD = :PASSWORD ";
             QueryMap.Add("Seguridad.Portal", query);
 
             query = "SELECT SOCIO_ALTERNO, NOMBRE ";

@@ -77,16 +77,16 @@ namespace RallaTor.DAL.Oracle.Idioma
             // 
             // cnn
             // 
-            this.cnn.ConnectionString = "Data Source=avatar;User ID=CS;Password=PASSWORD_PLACEHOLDER";
+            this.cnn.ConnectionString = "Data Source=avatar;User ID=CS";
             // 
             // oracleSelectCommand1
             // 
             this.oracleSelectCommand1.CommandText = "SELECT     ID, IDIOMA\r\nFROM         SFA_V_IDIOMAS\r\nWHERE     (1 = 1)";
-            this.oracleSelectCommand1.Connection = this.oracleConnection1;
+            this.oracleSelectCommand1.Connection = this.cnn;
             // 
             // oracleConnection1
             // 
-            this.oracleConnection1.ConnectionString = "Data Source=avatar;User ID=CS;Password=PASSWORD_PLACEHOLDER";
+            this.oracleConnection1.ConnectionString = "Data Source=avatar;User ID=CS";
             // 
             // adpIdiomas
             // 

@@ -171,11 +171,11 @@ namespace RallaTor.DAL.Oracle.PDV {
 			// oracleSelectCommand2
 			//
 			this.oracleSelectCommand2.CommandText = resources.GetString("oracleSelectCommand2.CommandText");
-			this.oracleSelectCommand2.Connection = this.oracleConnection1;
+			this.oracleSelectCommand2.Connection = this.cnn;
 			//
 			// oracleConnection1
 			//
-			this.oracleConnection1.ConnectionString = "Data Source=xe;User ID=NICARAGUA;Password=PASSWORD_PLACEHOLDER";
+			this.oracleConnection1.ConnectionString = "Data Source=xe;User ID=NICARAGUA";
 			//
 			// oracleInsertCommand2
 			//

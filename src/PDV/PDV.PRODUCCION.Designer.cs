@@ -628,12 +628,12 @@ namespace RallaTor.DAL.Oracle.PDV {
                         new System.Data.Common.DataColumnMapping("FACTURA", "FACTURA"),
                         new System.Data.Common.DataColumnMapping("ABONO", "ABONO"),
                         new System.Data.Common.DataColumnMapping("MOTIVO", "MOTIVO")})});
-            this.cnn2.ConnectionString = "Data Source=avatar;Persist Security Info=True;User ID=pos_user;Password=<password>";
-            this.cnn3.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=wms_user;Password=<password>";
+            this.cnn2.ConnectionString = "Data Source=avatar;Persist Security Info=True;User ID=pos_user";
+            this.cnn3.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=wms_user";
             this.oracleSelectCommand30.CommandText = "SELECT ID,FRASE,TRADUCCION,IDIOMA\r\n" +
                 "FROM SFA_V_TRADUCCION\r\n" +
                 "WHERE (1=1)";
-            this.oracleSelectCommand30.Connection = this.oracleConnection1;
+            this.oracleSelectCommand30.Connection = this.cnn;
             this.adpTraduccion.SelectCommand = this.oracleSelectCommand30;
             this.adpTraduccion.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "SFA_V_TRADUCCION", new System.Data.Common.DataColumnMapping[] {
@@ -643,7 +643,7 @@ namespace RallaTor.DAL.Oracle.PDV {
                         new System.Data.Common.DataColumnMapping("IDIOMA", "IDIOMA")})});
             this.adpTraduccion.UpdateCommand = this.oracleCommand27;
             this.oracleCommand27.CommandText = resources.GetString("oracleCommand27.CommandText");
-            this.oracleCommand27.Connection = this.cnn2;
+            this.oracleCommand27.Connection = this.cnn;
         }
     }
 }

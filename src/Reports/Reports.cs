@@ -130,7 +130,7 @@ namespace RallaTor.DAL.Oracle.Reports
 			// 
 			// cnn
 			// 
-			this.cnn.ConnectionString = "user id=appuser;data source=oradb;password=<password>";
+			this.cnn.ConnectionString = "user id=appuser;data source=oradb";
 			// 
 			// adpUserInfo
 			// 
@@ -514,7 +514,7 @@ namespace RallaTor.DAL.Oracle.Reports
 			// oracleCommand9
 			// 
 			this.oracleCommand9.CommandText = "SELECT CODIGO, ICONO, NOMBRE, DESCRIPCION, MENU, NO_COPIAS, FORMATO, TIPO, IMPRE" +
-				"SORA, PREIMPRESION FROM WMS_V_WMSDOCTOS WHERE 1 = 1";
+				"SORA, PREIMPRESION FROM WMS_V_POSDOCTOS WHERE 1 = 1";
             this.oracleCommand9.Connection = this.cnn;
 			// 
 			// oracleCommand10
@@ -537,12 +537,11 @@ namespace RallaTor.DAL.Oracle.Reports
 			// oracleSelectCommand6
 			// 
 			this.oracleSelectCommand6.CommandText = "SELECT   *\r\nFROM         TDA_V_REP_DOCUMENTOS";
-			this.oracleSelectCommand6.Connection = this.oracleConnection1;
+			this.oracleSelectCommand6.Connection = this.cnn;
 			// 
 			// oracleConnection1
 			// 
-			this.oracleConnection1.ConnectionString = "Data Source=dbserver.example;Persist Security Info=True;User ID=appuser;Password=" +
-				"<password>";
+			this.oracleConnection1.ConnectionString = "Data Source=dbserver.example;Persist Security Info=True;User ID=appuser";
 			// 
 			// adpRepDocumentos
 			// 
@@ -677,8 +676,7 @@ namespace RallaTor.DAL.Oracle.Reports
 			// 
 			// oracleConnection2
 			// 
-			this.oracleConnection2.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=appuser;Password=" +
-				"<password>";
+			this.oracleConnection2.ConnectionString = "Data Source=xe;Persist Security Info=True;User ID=appuser";
 			// 
 			// adpnotacredito
 			// 
@@ -823,7 +821,7 @@ namespace RallaTor.DAL.Oracle.Reports
 			QueryMap.Add("dsArqueos.WMS_V_DATOS_TIENDA", "SELECT * FROM WMS_V_DATOS_TIENDA");
 
 			QueryMap.Add("MaxArqueo", @"
-                SELECT MAX(ARQUEO) FROM WMS_ARQUEOS WHERE JORNADA =&&JORNADA&& AND ESTADO = 'C' ORDER BY ARQUEO DESC");
+                SELECT MAX(ARQUEO) FROM WMS_ARQUEOS WHERE JORNADA =&&JORNADA&& AND ESTADO = 'C'");
 
 			QueryMap.Add("dsArqueos.WMS_DETALLE_ARQUEOS", @"
                 SELECT * FROM WMS_V_DETALLE_ARQUEOS WHERE ARQUEO = &&ARQUEO&& ORDER BY MONEDA,SUBTIPO_PAGO");

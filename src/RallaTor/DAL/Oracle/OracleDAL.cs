@@ -1,6 +1,8 @@
+using System;
 using System.Collections;
 using System.Data;
 using System.Data.OracleClient;
+using System.Text.RegularExpressions;
 using RallaTor.DAL.Base;
 
 namespace RallaTor.DAL.Oracle
@@ -35,6 +37,7 @@ namespace RallaTor.DAL.Oracle
         {
             using (OracleCommand command = new OracleCommand(GetQuery(name, values), cnn))
             {
+                AddParameters(command, values);
                 cnn.Open();
                 try
                 {
@@ -51,7 +54,26 @@ namespace RallaTor.DAL.Oracle
         {
             using (OracleDataAdapter adapter = new OracleDataAdapter(GetQuery(ds.DataSetName + "." + tableName, values), cnn))
             {
+                AddParameters(adapter.SelectCommand, values);
                 adapter.Fill(ds, tableName);
+            }
+        }
+
+        /// <summary>
+        /// Cada :CLAVE de la consulta toma como parametro el valor dado bajo CLAVE.
+        /// </summary>
+        private static void AddParameters(OracleCommand command, IDictionary values)
+        {
+            if (values == null)
+            {
+                return;
+            }
+            foreach (DictionaryEntry entry in values)
+            {
+                if (Regex.IsMatch(command.CommandText, ":" + Regex.Escape(Convert.ToString(entry.Key)) + @"\b"))
+                {
+                    command.Parameters.Add(new OracleParameter(Convert.ToString(entry.Key), entry.Value));
+                }
             }
         }
 
