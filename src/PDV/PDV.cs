@@ -1,6 +1,3 @@
-/*
- * Builds Oracle commands and adapters with their table mappings, then calls four more setup steps.
- */
 using System;
 using System.Data;
 using System.Data.OracleClient;
@@ -494,10 +491,10 @@ WHERE     (1 = 1)";
             this.adpSkusXDocumento.DeleteCommand = this.oracleCommand5;
             this.adpSkusXDocumento.InsertCommand = this.oracleCommand6;
             this.adpSkusXDocumento.SelectCommand = this.oracleCommand7;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeLineasValesYPagos();
+            this.InitializeAbonosTasasYSocios();
+            this.InitializeSociosYConsultas();
+            this.InitializeGarantiasYArqueos();
         }
     }
 }

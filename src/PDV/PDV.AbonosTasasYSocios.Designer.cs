@@ -2,7 +2,7 @@ namespace RallaTor.DAL.Oracle.PDV {
     
     
     public partial class PDV : OracleDAL {
-        private void InitializeComponentPart3() {
+        private void InitializeAbonosTasasYSocios() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PDV));
 			//
 			// oracleCommand16

@@ -2,7 +2,7 @@ namespace RallaTor.DAL.Oracle.PDV
 {
     public partial class PDV : OracleDAL
     {
-        private void InitializeComponentPart2()
+        private void InitializeLineasValesYPagos()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PDV));
             this.adpSkusXDocumento.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {

@@ -10,7 +10,7 @@ namespace RallaTor.DAL.Oracle.PDV
 
     public partial class PDV : OracleDAL
     {
-        private void InitializeComponentPart5()
+        private void InitializeGarantiasYArqueos()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PDV));
             // 

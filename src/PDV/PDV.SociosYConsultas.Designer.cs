@@ -5,7 +5,7 @@ namespace RallaTor.DAL.Oracle.PDV {
     
     public partial class PDV : RallaTor.DAL.Oracle.OracleDAL {
 
-        private void InitializeComponentPart4() {
+        private void InitializeSociosYConsultas() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PDV));
             this.adpSocios.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "WMS_SOCIOS", new System.Data.Common.DataColumnMapping[] {
