@@ -106,7 +106,7 @@ namespace RallaTor.DAL.Oracle.General
         public General()
         {
             InitializeComponent();
-            base.OnLoadQueries += new OnLoadQueriesEventHandler(LoadQueries);
+            OnLoadQueries += new OnLoadQueriesEventHandler(LoadQueries);
             LoadQueries();
         }
 
@@ -1330,7 +1330,7 @@ namespace RallaTor.DAL.Oracle.General
         #region Queries
         private void LoadQueries()
         {
-            string query = "";
+            string query;
             QueryMap.Add("cub_p_cubos.todos", "BEGIN cub_p_cubos.todos; END; ");
             QueryMap.Add("wms_p_ranking_clientes", "BEGIN wms_p_ranking_clientes; END; ");
             QueryMap.Add("wms_p_ranking_skus", "BEGIN wms_p_ranking_skus; END; ");

@@ -164,5 +164,3 @@ namespace RallaTor.DAL.Oracle.PDV {
         }
     }
 }
-
-#pragma warning restore 1591
